@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace IngredientsScanner.Controls
+{
+    /// <summary>
+    /// View that show ads
+    /// </summary>
+    public class AdControlView : View
+    {
+    }
+}

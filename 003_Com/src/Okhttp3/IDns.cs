@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+
+namespace Okhttp3
+{
+    // Metadata.xml XPath interface reference: path="/api/package[@name='okhttp3']/interface[@name='Dns']"
+    [Register("okhttp3/Dns", "", "Okhttp3.IDnsInvoker")]
+    public partial interface IDns : IJavaObject, IDisposable
+    {
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='okhttp3']/interface[@name='Dns']/method[@name='lookup' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+        [Register("lookup", "(Ljava/lang/String;)Ljava/util/List;", "GetLookup_Ljava_lang_String_Handler:Okhttp3.IDnsInvoker, DalvabexSdkInterstitialAndroidBinding")]
+        IList<Java.Net.InetAddress> Lookup(string p0);
+
+    }
+}

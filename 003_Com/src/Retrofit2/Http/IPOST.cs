@@ -1,0 +1,15 @@
+using System;
+using Android.Runtime;
+
+namespace Retrofit2.Http {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='retrofit2.http']/interface[@name='POST']"
+	[Register ("retrofit2/http/POST", "", "Retrofit2.Http.IPOSTInvoker")]
+	public partial interface IPOST : global::Java.Lang.Annotation.IAnnotation {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='retrofit2.http']/interface[@name='POST']/method[@name='value' and count(parameter)=0]"
+		[Register ("value", "()Ljava/lang/String;", "GetValueHandler:Retrofit2.Http.IPOSTInvoker, DalvabexSdkInterstitialAndroidBinding")]
+		string Value ();
+
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using Android.Runtime;
+
+namespace Retrofit2.Http {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='retrofit2.http']/interface[@name='PartMap']"
+	[Register ("retrofit2/http/PartMap", "", "Retrofit2.Http.IPartMapInvoker")]
+	public partial interface IPartMap : global::Java.Lang.Annotation.IAnnotation {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='retrofit2.http']/interface[@name='PartMap']/method[@name='encoding' and count(parameter)=0]"
+		[Register ("encoding", "()Ljava/lang/String;", "GetEncodingHandler:Retrofit2.Http.IPartMapInvoker, DalvabexSdkInterstitialAndroidBinding")]
+		string Encoding ();
+
+	}
+}

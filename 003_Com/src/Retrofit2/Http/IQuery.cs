@@ -1,0 +1,19 @@
+using System;
+using Android.Runtime;
+
+namespace Retrofit2.Http {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='retrofit2.http']/interface[@name='Query']"
+	[Register ("retrofit2/http/Query", "", "Retrofit2.Http.IQueryInvoker")]
+	public partial interface IQuery : global::Java.Lang.Annotation.IAnnotation {
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='retrofit2.http']/interface[@name='Query']/method[@name='encoded' and count(parameter)=0]"
+		[Register ("encoded", "()Z", "GetEncodedHandler:Retrofit2.Http.IQueryInvoker, DalvabexSdkInterstitialAndroidBinding")]
+		bool Encoded ();
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='retrofit2.http']/interface[@name='Query']/method[@name='value' and count(parameter)=0]"
+		[Register ("value", "()Ljava/lang/String;", "GetValueHandler:Retrofit2.Http.IQueryInvoker, DalvabexSdkInterstitialAndroidBinding")]
+		string Value ();
+
+	}
+}
