@@ -193,15 +193,13 @@ namespace IngredientsScanner.ViewModels
         }
 
         /// <summary>
-        /// Returns true only when recognition produced non-empty text. Pixels stay locked until the
-        /// finally block, whatever happens in between.
+        /// Returns true only when recognition produced non-empty text.
         /// </summary>
         async Task<bool> ProcessWithOCR(SKBitmap skCameraFrameBitmap, ICameraService cameraService)
         {
             var bitmap = skCameraFrameBitmap;
             try
             {
-                bitmap.LockPixels();
                 var pixPtr = bitmap.GetPixels(out var length);
 
                 // Row stride is width times bytes per pixel, which assumes rows without padding.
@@ -269,7 +267,6 @@ namespace IngredientsScanner.ViewModels
             }
             finally
             {
-                bitmap.UnlockPixels();
             }
 
             return false;

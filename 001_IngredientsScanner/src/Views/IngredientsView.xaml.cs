@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace IngredientsScanner.Views {
-    [Xamarin.Forms.Xaml.XamlFilePathAttribute("Views\\IngredientsView.xaml")]
     [Xamarin.Forms.Xaml.XamlCompilationAttribute(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class IngredientsView : Xamarin.Forms.ContentPage {
         /// <summary>
