@@ -54,13 +54,15 @@ namespace PhoneHost
 
         /// <summary>
         /// Runs posted work for at least <paramref name="duration"/>, then until nothing more
-        /// arrives within <paramref name="settle"/>.
+        /// arrives within <paramref name="settle"/>, a second at most, since a running scan never
+        /// settles.
         /// </summary>
         public void Pump(TimeSpan duration, TimeSpan settle)
         {
             SetSynchronizationContext(this);
             var until = DateTime.UtcNow + duration;
-            while (true)
+            var limit = until + TimeSpan.FromSeconds(1);
+            while (DateTime.UtcNow < limit)
             {
                 var left = until - DateTime.UtcNow;
                 if (!queue.TryTake(out var action, left > settle ? left : settle))
