@@ -94,10 +94,15 @@ namespace PhoneHost
             return Step(wait);
         }
 
-        /// <summary>The number of the first shown element with this text, or of this kind.</summary>
+        /// <summary>
+        /// The number of the first shown element with this text, else with this kind and text
+        /// ("toolbar Save"), else of this kind.
+        /// </summary>
         public int Number(string text)
         {
             var index = elements.FindIndex(e => string.Equals(e.Text, text, StringComparison.OrdinalIgnoreCase));
+            if (index < 0)
+                index = elements.FindIndex(e => string.Equals(e.Kind + " " + e.Text, text, StringComparison.OrdinalIgnoreCase));
             if (index < 0)
                 index = elements.FindIndex(e => string.Equals(e.Kind, text, StringComparison.OrdinalIgnoreCase));
             if (index < 0)

@@ -49,8 +49,12 @@ namespace Plugin.InAppBilling
             public Task<IEnumerable<InAppBillingPurchase>> GetPurchasesAsync(ItemType itemType) =>
                 Task.FromResult(Enumerable.Empty<InAppBillingPurchase>());
 
-            public Task<InAppBillingPurchase> PurchaseAsync(string productId, ItemType itemType, string payload) =>
-                Task.FromResult<InAppBillingPurchase>(null);
+            /// <summary>The store's purchase dialog answers later, as a phone's does.</summary>
+            public async Task<InAppBillingPurchase> PurchaseAsync(string productId, ItemType itemType, string payload)
+            {
+                await Task.Yield();
+                return null;
+            }
         }
     }
 }

@@ -45,6 +45,17 @@ namespace IngredientsScanner.Tests
         }
 
         [Fact]
+        public void AfterTenSecondsWithNothingMatchedScanningTriesHarder()
+        {
+            using (var phone = new TestPhone(cameraFolder: Label("Ingredients: cocoa butter")))
+            {
+                phone.Tap("Start scanning");
+                Assert.Contains("chart: Low, Medium, High, Allergen", phone.Do("wait 7"));
+                Assert.Contains("chart: Low 1", phone.Do("wait 7"));
+            }
+        }
+
+        [Fact]
         public void DetailsAreSortedByHazardThenNameSearchedAndOpenTheirLinkOrAWebSearch()
         {
             using (var phone = Scanned())
