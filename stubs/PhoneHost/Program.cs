@@ -1,3 +1,5 @@
+// The phone host's start: dotnet run --project stubs/PhoneHost -- [--camera DIR], then one step a
+// line on standard input (see README.md).
 using System;
 using System.Linq;
 
