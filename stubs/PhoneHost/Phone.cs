@@ -82,8 +82,8 @@ namespace PhoneHost
                 else if (command == "back")
                     Back();
                 else if (words.Length > 1 && int.TryParse(words[1], out var number) && number > 0 && number <= elements.Count
-                    && command == (elements[number - 1].Kind == "entry" || elements[number - 1].Kind == "search" ? "type" : elements[number - 1].Kind == "picker" ? "pick" : "tap"))
-                    elements[number - 1].Act(command + " " + (words.Length > 2 ? words[2] : ""));
+                    && command == Verb(elements[number - 1].Kind))
+                    elements[number - 1].Act(words.Length > 2 ? words[2] : "");
                 else
                     Output.WriteLine("Steps: tap N | type N TEXT | pick N INDEX | back | answer BUTTON | wait SECONDS | quit");
             }
@@ -93,6 +93,9 @@ namespace PhoneHost
             }
             return Step(wait);
         }
+
+        /// <summary>The step that uses an element of this kind.</summary>
+        static string Verb(string kind) => kind == "entry" || kind == "search" ? "type" : kind == "picker" ? "pick" : "tap";
 
         /// <summary>
         /// The number of the first shown element with this text, else with this kind and text
@@ -148,11 +151,14 @@ namespace PhoneHost
             }
         }
 
-        Page ShownPage => (Page)PopupNavigation.Instance.PopupStack.LastOrDefault() ?? App.MainPage.Navigation.ModalStack.LastOrDefault() ?? App.MainPage;
+        /// <summary>The top modal page, else the main page.</summary>
+        Page TopPage => App.MainPage.Navigation.ModalStack.LastOrDefault() ?? App.MainPage;
+
+        Page ShownPage => (Page)PopupNavigation.Instance.PopupStack.LastOrDefault() ?? TopPage;
 
         bool ShowPages()
         {
-            var shown = Chain(App.MainPage.Navigation.ModalStack.LastOrDefault() ?? App.MainPage)
+            var shown = Chain(TopPage)
                 .Concat(Chain(PopupNavigation.Instance.PopupStack.LastOrDefault())).ToList();
             var changed = false;
             foreach (var page in appeared.Except(shown).Reverse().ToList())
@@ -178,10 +184,10 @@ namespace PhoneHost
                 PopupNavigation.Instance.PopAsync();
                 return;
             }
-            var modal = App.MainPage.Navigation.ModalStack.LastOrDefault();
-            if ((modal ?? App.MainPage).SendBackButtonPressed())
+            var page = TopPage;
+            if (page.SendBackButtonPressed())
                 return;
-            if (modal != null)
+            if (page != App.MainPage)
                 App.MainPage.Navigation.PopModalAsync();
             else
                 Quit();
@@ -257,14 +263,14 @@ namespace PhoneHost
                     text.AppendLine(indent + Add("button", button.Text, _ => button.SendClicked()) + " (button)");
                     return;
                 case Entry entry:
-                    text.AppendLine(indent + Add("entry", entry.Placeholder, input => entry.Text = After(input)) + $" (entry) \"{entry.Text}\"");
+                    text.AppendLine(indent + Add("entry", entry.Placeholder, input => entry.Text = input) + $" (entry) \"{entry.Text}\"");
                     return;
                 case SearchBar search:
-                    text.AppendLine(indent + Add("search", search.Placeholder, input => search.Text = After(input)) + $" (search) \"{search.Text}\"");
+                    text.AppendLine(indent + Add("search", search.Placeholder, input => search.Text = input) + $" (search) \"{search.Text}\"");
                     return;
                 case Picker picker:
-                    text.AppendLine(indent + Add("picker", picker.SelectedItem != null ? picker.ItemDisplayBinding == null ? picker.SelectedItem.ToString() : picker.Items[picker.SelectedIndex] : "",
-                        input => picker.SelectedIndex = int.Parse(After(input))) + " (picker: " + string.Join(", ", picker.Items.Select((item, i) => i + " " + item)) + ")");
+                    text.AppendLine(indent + Add("picker", picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : "",
+                        input => picker.SelectedIndex = int.Parse(input)) + " (picker: " + string.Join(", ", picker.Items.Select((item, i) => i + " " + item)) + ")");
                     return;
                 case CheckBox checkBox:
                     text.AppendLine(indent + Add("check box", checkBox.Checked ? "[x]" : "[ ]", _ => checkBox.Checked = !checkBox.Checked) + " (check box)");
@@ -290,10 +296,12 @@ namespace PhoneHost
                         elements.Add(("row", "", _ => list.NotifyRowTapped(row, cell)));
                         if (cell is ViewCell viewCell)
                             Walk(viewCell.View, rowText, indent + "    ");
-                        var label = string.Join(" ", rowText.ToString().Split('\n').Select(l => l.Trim()).Where(l => l.Length > 0 && !l.StartsWith("[") && !l.StartsWith("icon ")));
+                        // The row's texts name it; its check boxes and icons stay on lines of their own.
+                        var lines = rowText.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries).ToLookup(l => l.Trim().StartsWith("[") || l.Trim().StartsWith("icon "));
+                        var label = string.Join(" ", lines[false].Select(l => l.Trim()));
                         elements[number] = ("row", label, elements[number].Act);
                         text.AppendLine($"{indent}[{number + 1}] row: {label}");
-                        foreach (var line in rowText.ToString().Split('\n').Where(l => l.Trim().StartsWith("[") || l.Trim().StartsWith("icon ")))
+                        foreach (var line in lines[true])
                             text.AppendLine(line);
                     }
                     return;
@@ -301,7 +309,5 @@ namespace PhoneHost
             foreach (var child in element.LogicalChildren)
                 Walk(child, text, indent);
         }
-
-        static string After(string input) => input.Substring(input.IndexOf(' ') + 1);
     }
 }
