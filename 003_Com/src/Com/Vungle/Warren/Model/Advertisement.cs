@@ -98,7 +98,7 @@ namespace Com.Vungle.Warren.Model
 			// A non-zero handle means this peer is already bound to an existing Java object, for
 			// example through the activation constructor. Creating a second Java object here would
 			// leave one of the two without its peer.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
@@ -124,7 +124,7 @@ namespace Com.Vungle.Warren.Model
 		{
 			// Same guard as the JsonObject constructor. It returns before the bytes are copied to
 			// Java, so this path creates no local reference.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != global::System.IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
 				return;
 
 			// Copies the managed bytes into a new Java byte array held by a local reference. The
