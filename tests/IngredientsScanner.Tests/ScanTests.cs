@@ -1,6 +1,8 @@
 using System.IO;
 using System.Linq;
 using IngredientsScanner.Database;
+using IngredientsScanner.ViewModels;
+using Rg.Plugins.Popup.Services;
 using SkiaSharp;
 using Xunit;
 
@@ -83,6 +85,10 @@ namespace IngredientsScanner.Tests
                 phone.Do("wait 6");
                 phone.Tap("Save");
                 phone.Type("Enter the name of food product", "  ");
+                Assert.Contains("The field can't be empty", phone.Tap("Save"));
+                phone.Type("Enter the name of food product", "Crisps");
+                // A binding that clears the name to null leaves it refused as blank.
+                ((SaveProductPopupViewModel)PopupNavigation.Instance.PopupStack.Last().BindingContext).Name = null;
                 Assert.Contains("The field can't be empty", phone.Tap("Save"));
                 phone.Type("Enter the name of food product", "Crisps");
                 phone.Tap("Save");

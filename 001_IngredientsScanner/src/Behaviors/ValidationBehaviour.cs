@@ -68,9 +68,10 @@ namespace IngredientsScanner.Behaviors
             }
 
             // Rebuilt on each text change, so a later change to ValidationRegex applies at once;
-            // an invalid pattern throws ArgumentException here.
+            // an invalid pattern throws ArgumentException here. Text cleared to null is matched as
+            // empty text.
             var regex = new Regex(ValidationRegex);
-            IsValid = regex.IsMatch(e.NewTextValue);
+            IsValid = regex.IsMatch(e.NewTextValue ?? String.Empty);
 
             ((Entry)sender).TextColor = IsValid ? Color.Default : Color.Red;
             // On failure the same fixed message is written whatever the pattern, replacing any
