@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Threading.Tasks;
 using CommonServiceLocator;
@@ -75,6 +76,10 @@ namespace IngredientsScanner.Tests
                 var reloaded = IngredientList.GetIngredients();
                 Assert.Equal("Allergen", reloaded.Single(i => i.Name == "sugar").Hazard.Name);
                 Assert.Equal("High", reloaded.Single(i => i.Name == "cashews").Hazard.Name);
+                // A saved hazard outside 1-4 fails the load instead of hanging it.
+                Task.Run(() => service.AddAllergenAsync(new UserIngredient { Name = "glitter", HazardId = 5 })).Wait();
+                var failing = Task.Run(() => IngredientList.GetIngredients());
+                Assert.Throws<AggregateException>(() => failing.Wait(10000));
             }
         }
     }

@@ -74,7 +74,7 @@ namespace IngredientsScanner.Services
                     AutoResetEvent waitForLoadToComplete = new AutoResetEvent(false);
 
                     productIngredientsService = ServiceLocator.Current.GetInstance<IProductIngredientsService>();
-                    productIngredientsService.GetAllergensAsync().ContinueWith(p =>
+                    var load = productIngredientsService.GetAllergensAsync().ContinueWith(p =>
                     {
                         foreach (var item in p.Result)
                         {
@@ -97,23 +97,34 @@ namespace IngredientsScanner.Services
                             // allergen, is between 1 and 4.
                             ingredient.Hazard = hl.First(h => h.Id == ingredient.HazardId);
                         }
-
-                        waitForLoadToComplete.Set();
                     });
+                    // Set once the continuation has ended, whether or not it threw.
+                    load.ContinueWith(l => waitForLoadToComplete.Set());
 
                     // Blocks while still holding objI until the continuation has merged allergens
-                    // and linked hazards, so no caller ever sees a half-built list.
+                    // and linked hazards, so no caller ever sees a half-built list: a failed merge
+                    // is thrown to the caller and the next call loads again.
                     waitForLoadToComplete.WaitOne();
+                    try
+                    {
+                        load.Wait();
+                    }
+                    catch
+                    {
+                        ingredients = null;
+                        throw;
+                    }
 
                     // Removing before adding keeps exactly one handler however often the list
                     // reloads.
                     productIngredientsService.NewAllergenArrived -= ProductIngredientsService_NewAllergenArrived;
                     productIngredientsService.NewAllergenArrived += ProductIngredientsService_NewAllergenArrived;
                 }
-            }
 
-            // Returned outside the lock, so callers keep the old list after a reload replaces it.
-            return ingredients;
+                // Returned inside the lock, so a new allergen clearing the list cannot make this
+                // null; callers keep the old list after a reload replaces it.
+                return ingredients;
+            }
         }
 
         private static void ProductIngredientsService_NewAllergenArrived(UserIngredient newAllergen)
