@@ -92,14 +92,20 @@ namespace IngredientsScanner.ViewModels
                 return;
             }
             var navigation = ServiceLocator.Current.GetInstance<INavigation>();
-            var viewModel = new SaveProductPopupViewModel(new List<IngredientViewModel>(ingredients.Select(i => new IngredientViewModel() { Model = i })), navigation, productIngredientsService);
+            SaveProductPopupViewModel viewModel;
+            // Copied under lockList, as a frame may be adding ingredients meanwhile.
+            lock (lockList)
+                viewModel = new SaveProductPopupViewModel(new List<IngredientViewModel>(ingredients.Select(i => new IngredientViewModel() { Model = i })), navigation, productIngredientsService);
             var view = new SaveProductPopupView() { BindingContext = viewModel };
             navigation.PushPopupAsync(view);
         }));
 
         public Command ShowIngredientsDetailCommand => showIngredientsDetailCommand ?? (showIngredientsDetailCommand = new Command<SKTouchEventArgs>(obj =>
         {
-            var viewModel = new IngredientsViewModel(ingredients, ingredientsService, productIngredientsService);
+            IngredientsViewModel viewModel;
+            // The view model copies the list, under lockList as a frame may be adding to it.
+            lock (lockList)
+                viewModel = new IngredientsViewModel(ingredients, ingredientsService, productIngredientsService);
             var view = new IngredientsView();
             view.BindingContext = viewModel;
             navigation.PushAsync(view);
@@ -107,15 +113,19 @@ namespace IngredientsScanner.ViewModels
 
         /// <summary>
         /// Clears results and re-arms the timer. The space separator is dropped so the next scan
-        /// starts with normal splitting, but shouldTryHarder is not reset here.
+        /// starts with normal splitting, but shouldTryHarder is not reset here. Runs under
+        /// lockList, as a frame may be processed meanwhile.
         /// </summary>
         public Command RescanCommand => rescanCommand ?? (rescanCommand = new Command(() =>
         {
-            ingredients.Clear();
-            SetEmptyChart();
-            StartAlternativeScanning();
-            if (separators.Contains(" "))
-                separators.Remove(" ");
+            lock (lockList)
+            {
+                ingredients.Clear();
+                SetEmptyChart();
+                StartAlternativeScanning();
+                if (separators.Contains(" "))
+                    separators.Remove(" ");
+            }
         }));
 
         public Chart Chart
