@@ -1,12 +1,16 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using CommonServiceLocator;
 using IngredientsScanner.Database.Models;
 using IngredientsScanner.Interfaces;
 using IngredientsScanner.Services;
+using IngredientsScanner.ViewModels;
 using Plugin.InAppBilling;
+using Xamarin.Forms;
 using Xunit;
 
 namespace IngredientsScanner.Tests
@@ -20,17 +24,29 @@ namespace IngredientsScanner.Tests
         static Product Product(string name, params string[] ingredients) =>
             new Product { Name = name, Ingredients = ingredients.Select(i => new ProductIngredient { Name = i }).ToList() };
 
+        static IEnumerable<object> AllergenListeners(IProductIngredientsService service) =>
+            ((Delegate)typeof(ProductIngredientsService).GetField("NewAllergenArrived", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service))?.GetInvocationList().Select(d => d.Target) ?? new object[0];
+
         [Fact]
         public void ProductsAreListedSearchedOpenedAndDeletedOnlyAfterAYes()
         {
-            using (var phone = new TestPhone())
+            string home;
+            using (var first = new TestPhone())
             {
-                var service = ServiceLocator.Current.GetInstance<IProductIngredientsService>();
+                home = first.Home;
+                var saved = ServiceLocator.Current.GetInstance<IProductIngredientsService>();
                 Task.Run(async () =>
                 {
-                    await service.AddProductAsync(Product("Muesli", "oats", "Sugar"));
-                    await service.AddProductAsync(Product("Crisps", "salt"));
+                    await saved.AddProductAsync(Product("Muesli", "oats", "Sugar"));
+                    await saved.AddProductAsync(Product("Crisps", "salt"));
                 }).Wait();
+            }
+            using (var phone = new TestPhone(home))
+            {
+                var service = ServiceLocator.Current.GetInstance<IProductIngredientsService>();
+                // Products loaded at the start reach the list even before its tab is shown.
+                var products = (ProductIngredientsViewModel)((MainPage)((NavigationPage)phone.Phone.App.MainPage).RootPage).Children[1].BindingContext;
+                Assert.Equal(new[] { "Crisps", "Muesli" }, products.FilteredProducts.Select(p => p.Name));
                 Assert.Equal(new[] { "Crisps", "Muesli" }, Rows(phone.Tap("Products")));
                 phone.Type("Type to search", "MUE");
                 Assert.Equal(new[] { "Muesli" }, Rows(phone.Screen));
@@ -38,7 +54,11 @@ namespace IngredientsScanner.Tests
                 Assert.Contains("==== Muesli ====", ingredients);
                 Assert.Equal(new[] { "sugar", "oats" }, Rows(ingredients));
                 Assert.Contains("icon fa-question", ingredients);
+                // A new allergen leaves the product's own list shown, and no closed list listens.
+                Task.Run(() => service.AddAllergenAsync(new UserIngredient { Name = "cashews", HazardId = 4 })).Wait();
+                Assert.Equal(new[] { "sugar", "oats" }, Rows(phone.Do("wait 0")));
                 phone.Do("back");
+                Assert.DoesNotContain(AllergenListeners(service), l => l is IngredientsViewModel);
                 phone.Type("Type to search", "");
                 phone.Tap("Edit");
                 phone.Tap("Select All");
@@ -101,6 +121,15 @@ namespace IngredientsScanner.Tests
                 phone.Tap("Milk");
                 Assert.Equal(new[] { "cashews" }, Rows(phone.Tap("Save")));
                 Assert.Equal("", phone.Settings.SelectedAllergenCategories);
+
+                // Soy sauce is a default of both Cereals and Soya: added once, kept while Soya stays.
+                phone.Tap("Categories");
+                phone.Tap("Cereals");
+                phone.Tap("Soya");
+                phone.Tap("Save");
+                phone.Tap("Categories");
+                phone.Tap("Cereals");
+                Assert.Equal(new[] { "cashews", "soy lecithin", "soy sauce", "soya beans" }, Rows(phone.Tap("Save")));
             }
         }
 

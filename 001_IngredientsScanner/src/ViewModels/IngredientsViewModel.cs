@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using CommonServiceLocator;
 using IngredientsScanner.Database.Models;
 using IngredientsScanner.Infrastructure;
@@ -39,16 +40,27 @@ namespace IngredientsScanner.ViewModels
             this.productIngredientsService = productIngredientsService;
             ingredients = new List<IngredientViewModel>(ingredientsList == null ? ingredientsService.GetAllIngredients(false).Select(i => new IngredientViewModel() { Model = i }) : ingredientsList.Select(i => new IngredientViewModel() { Model = i }));
             isAll = ingredientsList == null;
-            // Unsubscribe first so that handling a repeated subscription does not run twice. The
-            // service still holds this instance until the event is removed.
+        }
+
+        /// <summary>
+        /// The view calls this as it appears and disappears. Only the browse-all list follows new
+        /// allergens, and only while shown, so the service holds no closed view's model and a
+        /// given (scanned or saved) list is never replaced. Having missed any meanwhile, it reads
+        /// the list again as it appears. Unsubscribing first keeps a single handler.
+        /// </summary>
+        public void SetShown(bool shown)
+        {
             productIngredientsService.NewAllergenArrived -= ProductIngredientsService_NewAllergenArrived;
+            if (!shown || !isAll)
+                return;
             productIngredientsService.NewAllergenArrived += ProductIngredientsService_NewAllergenArrived;
+            ingredients = new List<IngredientViewModel>(ingredientsService.GetAllIngredients(false).Select(i => new IngredientViewModel() { Model = i }));
+            FilterIngredients();
         }
 
         void ProductIngredientsService_NewAllergenArrived(UserIngredient newAllergen)
         {
-            // Reloads with GetAllIngredients(true) even when this view was built from a scanned
-            // list, replacing that list.
+            // Reloads the browse-all list with GetAllIngredients(true).
             ingredients = new List<IngredientViewModel>(ingredientsService.GetAllIngredients(true).Select(i => new IngredientViewModel() { Model = i }));
             FilterIngredients();
         }
@@ -99,14 +111,14 @@ namespace IngredientsScanner.ViewModels
         {
             var ingredient = obj.Item as IngredientViewModel;
             // A non-empty Description is treated as a URI to open. Otherwise a web search is
-            // opened for the name, with spaces turned into '+'.
+            // opened for the URL-encoded name, spaces turned into '+'.
             if (!string.IsNullOrEmpty(ingredient.Model.Description))
             {
                 Device.OpenUri(new Uri(ingredient.Model.Description));
             }
             else
             {
-                Device.OpenUri(new Uri("https://www.google.com/search?q=" + ingredient.Name.Replace(' ', '+')));
+                Device.OpenUri(new Uri("https://www.google.com/search?q=" + WebUtility.UrlEncode(ingredient.Name)));
             }
         }));
 

@@ -40,15 +40,17 @@ namespace IngredientsScanner.ViewModels
             this.ingredientsService = ingredientsService;
 
             // Products load in the background, so the list starts empty and ShowHelpIfEmpty can be
-            // true until this continuation runs; notifications are marshalled to the UI thread.
+            // true until this continuation runs; they join the list on the UI thread, which then
+            // rebuilds the visible list.
             service.GetProductsAsync().ContinueWith(p =>
             {
-                products.AddRange(p.Result.Select(pr => new ProductViewModel(pr)));
+                var loaded = p.Result.Select(pr => new ProductViewModel(pr)).ToList();
 
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    products.AddRange(loaded);
                     OnPropertyChanged(nameof(ShowHelpIfEmpty));
-                    OnPropertyChanged(nameof(FilteredProducts));
+                    FilterProducts();
                 });
             });
 

@@ -17,5 +17,17 @@ namespace IngredientsScanner.Views
             // register them before this page is constructed, or GetInstance throws.
             BindingContext = new IngredientsViewModel(null, ServiceLocator.Current.GetInstance<IIngredientsService>(), ServiceLocator.Current.GetInstance<IProductIngredientsService>());
         }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            (BindingContext as IngredientsViewModel)?.SetShown(true);
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            (BindingContext as IngredientsViewModel)?.SetShown(false);
+        }
     }
 }
