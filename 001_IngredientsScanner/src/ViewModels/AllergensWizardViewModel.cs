@@ -109,9 +109,10 @@ namespace IngredientsScanner.ViewModels
 
                                 foreach (var name in categoryAllergens)
                                 {
-                                    // Names already present are skipped, so a name shared by two
-                                    // categories, or added by hand, is not inserted twice.
-                                    if (!existingAllergens.Any(a => a.Name == name))
+                                    // Names already present or already in this batch are skipped,
+                                    // so a name shared by two categories, or added by hand, is not
+                                    // inserted twice.
+                                    if (!existingAllergens.Any(a => a.Name == name) && !newAllergens.Any(a => a.Name == name))
                                     {
                                         newAllergens.Add(new UserIngredient { Name = name, HazardId = 4 });
                                     }
@@ -125,7 +126,8 @@ namespace IngredientsScanner.ViewModels
 
                                 foreach (var name in categoryAllergens)
                                 {
-                                    if (existingAllergens.Any(a => a.Name == name))
+                                    // A name that a still selected category shares is kept.
+                                    if (existingAllergens.Any(a => a.Name == name) && !this.allergenCategories.Any(c => c.IsSelected && AllergenCategory.GetDefaultNames(c.Name).Contains(name)))
                                     {
                                         // Every stored allergen with a matching name is removed,
                                         // including copies the user added by hand under that name.
