@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Threading.Tasks;
 using IngredientsScanner.Database.Models;
 using IngredientsScanner.Infrastructure;
@@ -75,8 +76,8 @@ namespace IngredientsScanner.ViewModels
         }
 
         /// <summary>
-        /// The list is replaced at once and filled later in a continuation, so until the load
-        /// finishes the view sees an empty list.
+        /// The list is replaced at once and replaced again by the loaded one in a continuation, so
+        /// until the load finishes the view sees an empty list.
         /// </summary>
         void LoadAllergens(IProductIngredientsService productIngredientsService)
         {
@@ -87,7 +88,7 @@ namespace IngredientsScanner.ViewModels
             {
                 // p.Result throws if GetAllergensAsync faulted; First throws if a HazardId has no
                 // match in GetHazards.
-                ingredients.AddRange(p.Result.Where(pr => this.allergenMode ? pr.HazardId == 4 : pr.HazardId <= 3)
+                var loaded = p.Result.Where(pr => this.allergenMode ? pr.HazardId == 4 : pr.HazardId <= 3)
                 .Select(pr => new IngredientViewModel
                 {
                     Model = new Ingredient
@@ -96,12 +97,14 @@ namespace IngredientsScanner.ViewModels
                         Name = pr.Name,
                         Hazard = hazards.First(h => h.Id == pr.HazardId)
                     }
-                }));
+                }).ToList();
 
-                // The continuation may run off the UI thread, so change notices are posted to the
-                // main thread.
+                // The continuation may run off the UI thread, so the list is set and change
+                // notices are raised on the main thread; a later load replaces the list rather
+                // than adding to it.
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    ingredients = loaded;
                     OnPropertyChanged(nameof(ShowHelpIfEmpty));
                     FilterIngredients();
                 });
@@ -198,14 +201,14 @@ namespace IngredientsScanner.ViewModels
                                 // gives null and a NullReferenceException on the next line.
                                 var ingredientViewModel = obj.Item as IngredientViewModel;
                                 // A stored Description is opened as a link; otherwise a web search
-                                // runs on the name with spaces turned into '+'.
+                                // runs on the URL-encoded name, spaces turned into '+'.
                                 if (!string.IsNullOrEmpty(ingredientViewModel.Model.Description))
                                 {
                                     Device.OpenUri(new Uri(ingredientViewModel.Model.Description));
                                 }
                                 else
                                 {
-                                    Device.OpenUri(new Uri("https://www.google.com/search?q=" + ingredientViewModel.Name.Replace(' ', '+')));
+                                    Device.OpenUri(new Uri("https://www.google.com/search?q=" + WebUtility.UrlEncode(ingredientViewModel.Name)));
                                 }
                             });
                 }

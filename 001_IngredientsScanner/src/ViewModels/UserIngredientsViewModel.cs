@@ -138,7 +138,7 @@ namespace IngredientsScanner.ViewModels
 		public Command SearchCommand => searchCommand ?? (searchCommand = new Command<ItemTappedEventArgs>((obj) =>
 								{
 									var tappedItem = obj.Item as IngredientViewModel;
-									Device.OpenUri(new System.Uri("https://www.google.com/search?q=" + tappedItem.Name.Replace(' ', '+')));
+									Device.OpenUri(new System.Uri("https://www.google.com/search?q=" + System.Net.WebUtility.UrlEncode(tappedItem.Name)));
 								}));
 
 		public Command EditCommad => editCommad ?? (editCommad = new Command(() =>
@@ -198,7 +198,7 @@ namespace IngredientsScanner.ViewModels
 		public Command AddCommand => addCommand ?? (addCommand = new Command(() =>
 								   {
 									   var navi = ServiceLocator.Current.GetInstance<INavigation>();
-									   var saveAllergenViewModel = new SaveUserIngredientViewModel(navi,productIngredientsService);
+									   var saveAllergenViewModel = new SaveUserIngredientViewModel(navi,productIngredientsService,false);
 									   var popup = new SaveUserIngredientView
 									   {
 										   BindingContext = saveAllergenViewModel,
