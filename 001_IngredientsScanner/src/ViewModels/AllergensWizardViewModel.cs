@@ -123,11 +123,12 @@ namespace IngredientsScanner.ViewModels
                                 selectedAllergenCategories.Remove(category.Name);
 
                                 var categoryAllergens = AllergenCategory.GetDefaultNames(category.Name);
+                                // A name that a still selected category shares is kept.
+                                var keptAllergens = this.allergenCategories.Where(c => c.IsSelected).SelectMany(c => AllergenCategory.GetDefaultNames(c.Name)).ToList();
 
                                 foreach (var name in categoryAllergens)
                                 {
-                                    // A name that a still selected category shares is kept.
-                                    if (existingAllergens.Any(a => a.Name == name) && !this.allergenCategories.Any(c => c.IsSelected && AllergenCategory.GetDefaultNames(c.Name).Contains(name)))
+                                    if (existingAllergens.Any(a => a.Name == name) && !keptAllergens.Contains(name))
                                     {
                                         // Every stored allergen with a matching name is removed,
                                         // including copies the user added by hand under that name.
