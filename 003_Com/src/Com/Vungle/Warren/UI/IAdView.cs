@@ -10,31 +10,12 @@ namespace Com.Vungle.Warren.UI
     /// <summary>
     /// Managed view of the Java AdView interface. Managed classes that implement it receive calls
     /// from Java through the n_ callbacks below. Java objects with no managed type are wrapped by
-    /// IAdViewInvoker.
+    /// IAdViewInvoker. Its methods, with their Java registrations, are in IAdView.Members.cs.
     /// </summary>
-    public interface IAdView :
+    public partial interface IAdView :
         IJavaObject,
         IJavaPeerable
     {
-        void Close();
-
-        void Open(string p0);
-
-        void PlayVideo(global::Android.Net.Uri p0, bool p1);
-
-        void SetOrientation(int p0);
-
-        void SetVisibility(bool p0);
-
-        void ShowCTAOverlay(bool p0, bool p1, int p2);
-
-        void ShowCloseButton();
-
-        void ShowDialog(string p0, string p1, string p2, string p3, IDialogInterfaceOnClickListener p4);
-
-        void ShowWebsite(string p0);
-
-        void UpdateWindow(bool p0);
     }
 
     /// <summary>
