@@ -28,10 +28,10 @@ namespace IngredientsScanner.Infrastructure
             container.RegisterInstance<IProductIngredientsService>(new ProductIngredientsService());
             container.RegisterType<IDialogManagerService,DialogManagerService>();
             container.RegisterType<ISettings, Services.Settings>();
-            var oldLocator = new UnityServiceLocator(container);
+            var locator = new UnityServiceLocator(container);
             // The global locator now points at this container. Calling Initialize again replaces
             // it.
-            ServiceLocator.SetLocatorProvider(() => oldLocator);
+            ServiceLocator.SetLocatorProvider(() => locator);
             return container;
 
         }

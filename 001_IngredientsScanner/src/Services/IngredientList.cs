@@ -18,8 +18,8 @@ namespace IngredientsScanner.Services
         private static List<Hazard> hazards = null;
         private static IProductIngredientsService productIngredientsService;
 
-        private static object objI = new object();
-        private static object objH = new object();
+        private static object ingredientsLock = new object();
+        private static object hazardsLock = new object();
 
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace IngredientsScanner.Services
         /// <returns></returns>
         public static List<Ingredient> GetIngredients(bool withReload = false)
         {
-            lock (objI)
+            lock (ingredientsLock)
             {
                 if (withReload || ingredients == null)
                 {
@@ -90,20 +90,20 @@ namespace IngredientsScanner.Services
                             }
                         }
 
-                        var hl = GetHazards();
+                        var hazardList = GetHazards();
                         foreach (var ingredient in ingredients)
                         {
                             // First throws unless every HazardId, from the file or a saved
                             // allergen, is between 1 and 4.
-                            ingredient.Hazard = hl.First(h => h.Id == ingredient.HazardId);
+                            ingredient.Hazard = hazardList.First(h => h.Id == ingredient.HazardId);
                         }
                     });
                     // Set once the continuation has ended, whether or not it threw.
                     load.ContinueWith(l => waitForLoadToComplete.Set());
 
-                    // Blocks while still holding objI until the continuation has merged allergens
-                    // and linked hazards, so no caller ever sees a half-built list: a failed merge
-                    // is thrown to the caller and the next call loads again.
+                    // Blocks while still holding ingredientsLock until the continuation has merged
+                    // allergens and linked hazards, so no caller ever sees a half-built list: a
+                    // failed merge is thrown to the caller and the next call loads again.
                     waitForLoadToComplete.WaitOne();
                     try
                     {
@@ -129,10 +129,10 @@ namespace IngredientsScanner.Services
 
         private static void ProductIngredientsService_NewAllergenArrived(UserIngredient newAllergen)
         {
-            lock (objI)
+            lock (ingredientsLock)
             {
-                // Clearing the list makes the next GetIngredients call reload it. Taking objI
-                // means this waits for any load in progress.
+                // Clearing the list makes the next GetIngredients call reload it. Taking
+                // ingredientsLock means this waits for any load in progress.
                 ingredients = null;
             }
         }
@@ -143,7 +143,7 @@ namespace IngredientsScanner.Services
         /// <returns></returns>
         public static List<Hazard> GetHazards()
         {
-            lock (objH)
+            lock (hazardsLock)
             {
                 if (hazards == null)
                 {

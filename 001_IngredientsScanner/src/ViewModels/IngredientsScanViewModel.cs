@@ -81,7 +81,7 @@ namespace IngredientsScanner.ViewModels
         public bool IsScanning { get; set; }
 
         /// <summary>
-        /// Hands copies wrapped as IngredientIngredientViewModel instances to the save popup. The
+        /// Hands copies wrapped as IngredientViewModel instances to the save popup. The
         /// empty check stops saving a product with no ingredients.
         /// </summary>
         public Command SaveIngredientsCommand => saveIngredientsCommand ?? (saveIngredientsCommand = new Command(() =>
@@ -222,7 +222,7 @@ namespace IngredientsScanner.ViewModels
 
                     if (!string.IsNullOrEmpty(imageText))
                     {
-                        var entreies = new List<Entry>();
+                        var entries = new List<Entry>();
                         lock (lockList)
                         {
                             // "Try harder" mode also splits on single spaces, so "sodium benzoate
@@ -234,8 +234,8 @@ namespace IngredientsScanner.ViewModels
                             }
 
                             var inputs = imageText.Split(separators.ToArray(), StringSplitOptions.RemoveEmptyEntries).Select(i => i.ToLowerInvariant()).ToArray();
-                            var _ingredients = shouldTryHarder ? ingredientsService.GetIngredientsWithNoDeliminate(inputs) : ingredientsService.GetIngredients(inputs);
-                            foreach (var ingredient in _ingredients)
+                            var matchedIngredients = shouldTryHarder ? ingredientsService.GetIngredientsWithNoDeliminate(inputs) : ingredientsService.GetIngredients(inputs);
+                            foreach (var ingredient in matchedIngredients)
                             {
                                 // Deduplicates by Name across frames, so repeated scans only add
                                 // ingredients not yet seen.
@@ -250,7 +250,7 @@ namespace IngredientsScanner.ViewModels
                             // group.
                             foreach (var groupItem in ingredients.GroupBy(i => i.Hazard))
                             {
-                                entreies.Add(new Entry(groupItem.Count())
+                                entries.Add(new Entry(groupItem.Count())
                                 {
                                     Color = SKColor.Parse(groupItem.First().Hazard.Color),
                                     Label = groupItem.First().Hazard.Name,
@@ -261,13 +261,13 @@ namespace IngredientsScanner.ViewModels
                         }
 
                         // Chart and ShowInfoText raise binding notifications, so they are updated
-                        // on the UI thread. entreies is built inside the lock and only read here.
+                        // on the UI thread. entries is built inside the lock and only read here.
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            if (entreies.Count > 0)
+                            if (entries.Count > 0)
                             {
                                 ShowInfoText = false;
-                                Chart = new DonutChart { Entries = entreies, BackgroundColor = SKColors.Transparent, LabelTextSize = 16 };
+                                Chart = new DonutChart { Entries = entries, BackgroundColor = SKColors.Transparent, LabelTextSize = 16 };
                             }
                             else SetEmptyChart();
                         });

@@ -80,16 +80,16 @@ namespace IngredientsScanner.ViewModels
                                 }
                             }
 
-                            var mainPage = new IngredientsScanView();
+                            var scanView = new IngredientsScanView();
                             // The scan page is wrapped in its own NavigationPage so the scan view
                             // model can push pages inside the modal.
-                            var navPage = new NavigationPage(mainPage);
+                            var navPage = new NavigationPage(scanView);
 
                             var viewModel = new IngredientsScanViewModel(navPage.Navigation, ingredientsService, ServiceLocator.Current.GetInstance<IProductIngredientsService>(), ServiceLocator.Current.GetInstance<ISettings>());
 
                             viewModel.IsScanning=true;
 
-                            mainPage.BindingContext = viewModel;
+                            scanView.BindingContext = viewModel;
 
                             await ServiceLocator.Current.GetInstance<INavigation>().PushModalAsync(navPage, true);
 
