@@ -157,8 +157,7 @@ namespace IngredientsScanner.Services
         public Ingredient GetMatchFromText(string allText, IEnumerable<Ingredient> possibleIngredients)
         {
             //We check londest first. to get long ingredents over short ones (frorm M&M's -> on M, and an M&M's)
-            var firstOfAll = possibleIngredients.OrderByDescending(p => p.Name.Count()).Where(w => allText.Contains(w.Name)).FirstOrDefault();
-            return firstOfAll;
+            return possibleIngredients.OrderByDescending(p => p.Name.Count()).Where(w => allText.Contains(w.Name)).FirstOrDefault();
         }
     }
 }

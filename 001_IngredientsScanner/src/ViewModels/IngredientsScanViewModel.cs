@@ -205,78 +205,71 @@ namespace IngredientsScanner.ViewModels
         /// <summary>
         /// Returns true only when recognition produced non-empty text.
         /// </summary>
-        async Task<bool> ProcessWithOCR(SKBitmap skCameraFrameBitmap, ICameraService cameraService)
+        async Task<bool> ProcessWithOCR(SKBitmap bitmap, ICameraService cameraService)
         {
-            var bitmap = skCameraFrameBitmap;
-            try
+            var pixPtr = bitmap.GetPixels(out var length);
+
+            // Row stride is width times bytes per pixel, which assumes rows without padding.
+            // For example, 1280 px at 4 bytes gives 5120.
+            using (var img = SKImage.FromPixels(bitmap.Info, pixPtr, bitmap.Width * bitmap.BytesPerPixel))
+            using (var data = img.Encode(SKEncodedImageFormat.Jpeg, 100))
             {
-                var pixPtr = bitmap.GetPixels(out var length);
+                var inStream = data.AsStream();
+                var imageText = await cameraService.GetMLText(inStream);
 
-                // Row stride is width times bytes per pixel, which assumes rows without padding.
-                // For example, 1280 px at 4 bytes gives 5120.
-                using (var img = SKImage.FromPixels(bitmap.Info, pixPtr, bitmap.Width * bitmap.BytesPerPixel))
-                using (var data = img.Encode(SKEncodedImageFormat.Jpeg, 100))
+                if (!string.IsNullOrEmpty(imageText))
                 {
-                    var inStream = data.AsStream();
-                    var imageText = await cameraService.GetMLText(inStream);
-
-                    if (!string.IsNullOrEmpty(imageText))
+                    var entries = new List<Entry>();
+                    lock (lockList)
                     {
-                        var entries = new List<Entry>();
-                        lock (lockList)
+                        // "Try harder" mode also splits on single spaces, so "sodium benzoate
+                        // water" yields three tokens instead of one, and the service's
+                        // non-delimited matching is used.
+                        if (shouldTryHarder && !separators.Contains(" "))
                         {
-                            // "Try harder" mode also splits on single spaces, so "sodium benzoate
-                            // water" yields three tokens instead of one, and the service's
-                            // non-delimited matching is used.
-                            if (shouldTryHarder && !separators.Contains(" "))
-                            {
-                                separators.Add(" ");
-                            }
+                            separators.Add(" ");
+                        }
 
-                            var inputs = imageText.Split(separators.ToArray(), StringSplitOptions.RemoveEmptyEntries).Select(i => i.ToLowerInvariant()).ToArray();
-                            var matchedIngredients = shouldTryHarder ? ingredientsService.GetIngredientsWithNoDeliminate(inputs) : ingredientsService.GetIngredients(inputs);
-                            foreach (var ingredient in matchedIngredients)
+                        var inputs = imageText.Split(separators.ToArray(), StringSplitOptions.RemoveEmptyEntries).Select(i => i.ToLowerInvariant()).ToArray();
+                        var matchedIngredients = shouldTryHarder ? ingredientsService.GetIngredientsWithNoDeliminate(inputs) : ingredientsService.GetIngredients(inputs);
+                        foreach (var ingredient in matchedIngredients)
+                        {
+                            // Deduplicates by Name across frames, so repeated scans only add
+                            // ingredients not yet seen.
+                            if (!ingredients.Any(i => i.Name == ingredient.Name))
                             {
-                                // Deduplicates by Name across frames, so repeated scans only add
-                                // ingredients not yet seen.
-                                if (!ingredients.Any(i => i.Name == ingredient.Name))
-                                {
-                                    ingredients.Add(ingredient);
-                                }
-                            }
-
-                            // One slice per hazard, sized by how many accumulated ingredients
-                            // share it. Color and label are taken from the first ingredient in the
-                            // group.
-                            foreach (var groupItem in ingredients.GroupBy(i => i.Hazard))
-                            {
-                                entries.Add(new Entry(groupItem.Count())
-                                {
-                                    Color = SKColor.Parse(groupItem.First().Hazard.Color),
-                                    Label = groupItem.First().Hazard.Name,
-                                    ValueLabel = groupItem.Count().ToString(),
-                                    TextColor = SKColors.White
-                                });
+                                ingredients.Add(ingredient);
                             }
                         }
 
-                        // Chart and ShowInfoText raise binding notifications, so they are updated
-                        // on the UI thread. entries is built inside the lock and only read here.
-                        Device.BeginInvokeOnMainThread(() =>
+                        // One slice per hazard, sized by how many accumulated ingredients
+                        // share it. Color and label are taken from the first ingredient in the
+                        // group.
+                        foreach (var groupItem in ingredients.GroupBy(i => i.Hazard))
                         {
-                            if (entries.Count > 0)
+                            entries.Add(new Entry(groupItem.Count())
                             {
-                                ShowInfoText = false;
-                                Chart = new DonutChart { Entries = entries, BackgroundColor = SKColors.Transparent, LabelTextSize = 16 };
-                            }
-                            else SetEmptyChart();
-                        });
-                        return true;
+                                Color = SKColor.Parse(groupItem.First().Hazard.Color),
+                                Label = groupItem.First().Hazard.Name,
+                                ValueLabel = groupItem.Count().ToString(),
+                                TextColor = SKColors.White
+                            });
+                        }
                     }
+
+                    // Chart and ShowInfoText raise binding notifications, so they are updated
+                    // on the UI thread. entries is built inside the lock and only read here.
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        if (entries.Count > 0)
+                        {
+                            ShowInfoText = false;
+                            Chart = new DonutChart { Entries = entries, BackgroundColor = SKColors.Transparent, LabelTextSize = 16 };
+                        }
+                        else SetEmptyChart();
+                    });
+                    return true;
                 }
-            }
-            finally
-            {
             }
 
             return false;

@@ -102,11 +102,10 @@ namespace IngredientsScanner.ViewModels
                             // Scanning starts only after the modal page has been pushed.
                             await viewModel.BeginScanning();
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
                             // Exceptions are caught and not surfaced, so a failed scan start
                             // leaves the user where they were.
-                            _ = ex.Message;
                         }
                     });
                 }
