@@ -88,7 +88,7 @@ namespace IngredientsScanner.ViewModels
             {
                 // p.Result throws if GetAllergensAsync faulted; First throws if a HazardId has no
                 // match in GetHazards.
-                var loaded = p.Result.Where(pr => this.allergenMode ? pr.HazardId == 4 : pr.HazardId <= 3)
+                var loaded = p.Result.Where(pr => this.allergenMode ? pr.HazardId == (int)HazardType.Allergen : pr.HazardId <= (int)HazardType.High)
                 .Select(pr => new IngredientViewModel
                 {
                     Model = new Ingredient

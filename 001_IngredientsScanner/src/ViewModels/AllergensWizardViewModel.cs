@@ -114,7 +114,7 @@ namespace IngredientsScanner.ViewModels
                                     // inserted twice.
                                     if (!existingAllergens.Any(a => a.Name == name) && !newAllergens.Any(a => a.Name == name))
                                     {
-                                        newAllergens.Add(new UserIngredient { Name = name, HazardId = 4 });
+                                        newAllergens.Add(new UserIngredient { Name = name, HazardId = (int)HazardType.Allergen });
                                     }
                                 }
                             }

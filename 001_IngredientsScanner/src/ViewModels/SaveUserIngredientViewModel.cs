@@ -100,7 +100,7 @@ namespace IngredientsScanner.ViewModels
                         var allergen = new UserIngredient()
                         {
                             Name = Name.ToLowerInvariant(),
-                            HazardId = allergenMode?4: SelectedHazard.Id
+                            HazardId = allergenMode ? (int)HazardType.Allergen : SelectedHazard.Id
                         };
 
                         await service.AddAllergenAsync(allergen);

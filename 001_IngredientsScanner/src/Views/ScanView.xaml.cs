@@ -28,7 +28,7 @@ namespace IngredientsScanner.Views
             ServiceLocator.Current.GetInstance<IUnityContainer>().RegisterInstance(Navigation);
             BindingContext = ServiceLocator.Current.GetInstance<ScanViewModel>();
 
-            if (Device.RuntimePlatform == "Android")
+            if (Device.RuntimePlatform == Device.Android)
             {
                 // Android uses the Medium named size and other platforms use Large.
                 shittedXamarinWorkaroundButtonSize.FontSize = Device.GetNamedSize(NamedSize.Medium, typeof(Button));
