@@ -92,4 +92,6 @@ namespace IngredientsScanner.Interfaces
     /// to the main thread.
     /// </summary>
     public delegate void ProductSavedEventHandler(Product newProduct);
+
+    public delegate void AllergenSavedEventHandler(UserIngredient newAllergen);
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using Xamarin.Forms;
-using IngredientsScanner.Database.Models;
 namespace IngredientsScanner.Database.Models {
 public class AllergenCategory : IngredientsScanner.Infrastructure.BaseViewModel {
 
@@ -119,21 +118,4 @@ public class AllergenCategory : IngredientsScanner.Infrastructure.BaseViewModel 
 		return allergens.ToList();
 	}
 }
-}
-namespace IngredientsScanner.Controls {
-public class AutoWidthPicker : Picker {
-	protected override void OnPropertyChanged (string propertyName = null)
-	{
-	    base.OnPropertyChanged (propertyName);
-
-	    // A new selection can change the displayed text's width, so the picker is re-measured to
-	    // fit it.
-	    if (propertyName == SelectedIndexProperty.PropertyName) {
-	        InvalidateMeasure ();
-	    }
-	}
-}
-}
-namespace IngredientsScanner.Interfaces {
-public delegate void AllergenSavedEventHandler (UserIngredient newAllergen);
 }
