@@ -58,7 +58,7 @@ namespace Com.Vungle.Warren.Presenter
 				// so neither outlives the call even when the Java method throws. A null string
 				// passes as a null handle.
 				IntPtr native_p0 = JNIEnv.NewString (p0);
-				IntPtr native_p1 = JNIEnv.NewString (p4);
+				IntPtr native_p4 = JNIEnv.NewString (p4);
 				try {
 					// The five slots must follow the order of the JNI signature: id, persistor,
 					// designer, bundle, then the second string.
@@ -69,14 +69,14 @@ namespace Com.Vungle.Warren.Presenter
 					__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 					__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 					__args [3] = new JniArgumentValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-					__args [4] = new JniArgumentValue (native_p1);
+					__args [4] = new JniArgumentValue (native_p4);
 					var __rm = _members.StaticMethods.InvokeObjectMethod ("getAdRenderer.(Ljava/lang/String;Lcom/vungle/warren/persistence/Persistor;Lcom/vungle/warren/persistence/Designer;Landroid/os/Bundle;Ljava/lang/String;)Lcom/vungle/warren/presenter/AdvertisementPresenter;", __args);
 					// The returned local reference is handed over to the managed wrapper, so it is
 					// not deleted here.
 					return global::Java.Lang.Object.GetObject<global::Com.Vungle.Warren.Presenter.IAdvertisementPresenter> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
-					JNIEnv.DeleteLocalRef (native_p1);
+					JNIEnv.DeleteLocalRef (native_p4);
 				}
 			}
 
