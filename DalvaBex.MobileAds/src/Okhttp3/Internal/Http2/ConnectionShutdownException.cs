@@ -65,7 +65,7 @@ namespace Okhttp3.Internal.Http2
 
             try
             {
-                var __rm = _members.InstanceMethods.StartCreateInstance("()V", (global::System.Type) GetType(), null);
+                var __rm = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
                 // The new local reference becomes owned by this instance, and the handle must be
                 // set before FinishCreateInstance runs the Java no-argument constructor.
                 SetHandle(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
